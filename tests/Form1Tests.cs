@@ -1,7 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -40,15 +40,18 @@ namespace LANMEREN.Tests
 			typeof(Form1).GetMethod("SaveProfile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
 		}
 
+		static string[] ReadSettings(string path)
+		{
+			string[] lines = File.ReadAllLines(path);
+			Assert.Matches(@"^datetime=\d{4}:\d\d:\d\d \d\d:\d\d:\d\d$", lines[0]);
+			return lines.Skip(1).ToArray();
+		}
+
 		static string[] SavedSettings(Form1 form)
 		{
 			string path = Path.Combine(NewFolder(), "s1config.bin");
 			SaveProfile(form, path);
-			string[] lines = File.ReadAllLines(path);
-			Assert.Matches(@"^datetime=\d{4}:\d\d:\d\d \d\d:\d\d:\d\d$", lines[0]);
-			string[] settings = new string[lines.Length - 1];
-			Array.Copy(lines, 1, settings, 0, settings.Length);
-			return settings;
+			return ReadSettings(path);
 		}
 
 		[Fact]
@@ -78,7 +81,7 @@ namespace LANMEREN.Tests
 					"recordingindicator=on", "moviesize=vga", "videodatarate=10m", "sensorrotate=off", "tvmode=ntsc",
 					"hz=60", "ev=0", "photosize=3m", "selftime=off", "continueshot=2", "motiondetect=off",
 					"voicemode=off", "display=on", "color=standard", "wb=auto", "staturation=normal",
-				}, new ArraySegment<string>(lines, 1, lines.Length - 1));
+				}, lines.Skip(1));
 			}
 		}
 
@@ -90,11 +93,10 @@ namespace LANMEREN.Tests
 			File.WriteAllText(path, new string('x', 2000));
 			using (Form1 form = new Form1())
 			{
+				form.Show();
 				SaveProfile(form, folder + "\\s1config.bin");
 			}
-			string[] lines = File.ReadAllLines(path);
-			Assert.Equal(22, lines.Length);
-			Assert.Equal(Defaults, new ArraySegment<string>(lines, 1, 21));
+			Assert.Equal(Defaults, ReadSettings(path));
 		}
 
 		[Fact]
