@@ -51,8 +51,10 @@ namespace LANMEREN
                
             }
             // File.CreateText writes UTF-8 and truncates any existing file, so it still overwrites
-            // if the delete above failed. A delete failure is only written to the console, and an
-            // error here is not caught in this method.
+            // if the delete above failed. A delete failure is only written to the console; a file
+            // that can't be written here is reported in a message box.
+            try
+            {
             using (StreamWriter sw = File.CreateText(path))
             {
                 String s;
@@ -247,6 +249,11 @@ namespace LANMEREN
                 else
                     s = "staturation=low";
                 sw.WriteLine(s);
+            }
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 		private void button1_Click(object sender, System.EventArgs e)
