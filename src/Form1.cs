@@ -101,15 +101,14 @@ namespace LANMEREN
                     s = "looprecord=on";
                 sw.WriteLine(s);
 
-                // The control names say "Chip" but the key is "videocliplength". The 15MIN button
-                // is labelled "Max" on screen yet writes "15min".
-                if (GroupVideoChipLength3MIN.Checked)
+                // The 15MIN button is labelled "Max" on screen yet writes "15min".
+                if (GroupVideoClipLength3MIN.Checked)
                     s = "videocliplength=3min";
-                else if (GroupVideoChipLength5MIN.Checked)
+                else if (GroupVideoClipLength5MIN.Checked)
                     s = "videocliplength=5min";
-                else if (GroupVideoChipLength10MIN.Checked)
+                else if (GroupVideoClipLength10MIN.Checked)
                     s = "videocliplength=10min";
-                else if (GroupVideoChipLength15MIN.Checked)
+                else if (GroupVideoClipLength15MIN.Checked)
                     s = "videocliplength=15min";
                 sw.WriteLine(s);
 
@@ -330,15 +329,15 @@ namespace LANMEREN
 
 		private System.Windows.Forms.RadioButton GroupLoopRecordOff;
 
-		private System.Windows.Forms.GroupBox GroupVideoChipLength;
+		private System.Windows.Forms.GroupBox GroupVideoClipLength;
 
-		private System.Windows.Forms.RadioButton GroupVideoChipLength15MIN;
+		private System.Windows.Forms.RadioButton GroupVideoClipLength15MIN;
 
-		private System.Windows.Forms.RadioButton GroupVideoChipLength10MIN;
+		private System.Windows.Forms.RadioButton GroupVideoClipLength10MIN;
 
-		private System.Windows.Forms.RadioButton GroupVideoChipLength5MIN;
+		private System.Windows.Forms.RadioButton GroupVideoClipLength5MIN;
 
-		private System.Windows.Forms.RadioButton GroupVideoChipLength3MIN;
+		private System.Windows.Forms.RadioButton GroupVideoClipLength3MIN;
 
 		private System.Windows.Forms.GroupBox GroupRecordingIndicator;
 
@@ -501,11 +500,11 @@ namespace LANMEREN
 			this.GroupLoopRecord = new System.Windows.Forms.GroupBox();
 			this.GroupLoopRecordOn = new System.Windows.Forms.RadioButton();
 			this.GroupLoopRecordOff = new System.Windows.Forms.RadioButton();
-			this.GroupVideoChipLength = new System.Windows.Forms.GroupBox();
-			this.GroupVideoChipLength15MIN = new System.Windows.Forms.RadioButton();
-			this.GroupVideoChipLength10MIN = new System.Windows.Forms.RadioButton();
-			this.GroupVideoChipLength5MIN = new System.Windows.Forms.RadioButton();
-			this.GroupVideoChipLength3MIN = new System.Windows.Forms.RadioButton();
+			this.GroupVideoClipLength = new System.Windows.Forms.GroupBox();
+			this.GroupVideoClipLength15MIN = new System.Windows.Forms.RadioButton();
+			this.GroupVideoClipLength10MIN = new System.Windows.Forms.RadioButton();
+			this.GroupVideoClipLength5MIN = new System.Windows.Forms.RadioButton();
+			this.GroupVideoClipLength3MIN = new System.Windows.Forms.RadioButton();
 			this.GroupRecordingIndicator = new System.Windows.Forms.GroupBox();
 			this.GroupRecordingIndicatorOn = new System.Windows.Forms.RadioButton();
 			this.GroupRecordingIndicatorOff = new System.Windows.Forms.RadioButton();
@@ -568,7 +567,7 @@ namespace LANMEREN
 			this.GroupAutoPowerOff.SuspendLayout();
 			this.GroupAudio.SuspendLayout();
 			this.GroupLoopRecord.SuspendLayout();
-			this.GroupVideoChipLength.SuspendLayout();
+			this.GroupVideoClipLength.SuspendLayout();
 			this.GroupRecordingIndicator.SuspendLayout();
 			this.GroupMovieSize.SuspendLayout();
 			this.GroupVidoeDataRate.SuspendLayout();
@@ -898,68 +897,68 @@ namespace LANMEREN
 			this.GroupLoopRecordOff.Text = "Disable";
 			this.GroupLoopRecordOff.UseVisualStyleBackColor = true;
 			// 
-			// GroupVideoChipLength
+			// GroupVideoClipLength
 			// 
-			this.GroupVideoChipLength.Controls.Add(this.GroupVideoChipLength15MIN);
-			this.GroupVideoChipLength.Controls.Add(this.GroupVideoChipLength10MIN);
-			this.GroupVideoChipLength.Controls.Add(this.GroupVideoChipLength5MIN);
-			this.GroupVideoChipLength.Controls.Add(this.GroupVideoChipLength3MIN);
-			this.GroupVideoChipLength.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVideoChipLength.Location = new System.Drawing.Point(452, 259);
-			this.GroupVideoChipLength.Name = "GroupVideoChipLength";
-			this.GroupVideoChipLength.Size = new System.Drawing.Size(306, 51);
-			this.GroupVideoChipLength.TabIndex = 40;
-			this.GroupVideoChipLength.TabStop = false;
-			this.GroupVideoChipLength.Text = "Video Clip Length";
+			this.GroupVideoClipLength.Controls.Add(this.GroupVideoClipLength15MIN);
+			this.GroupVideoClipLength.Controls.Add(this.GroupVideoClipLength10MIN);
+			this.GroupVideoClipLength.Controls.Add(this.GroupVideoClipLength5MIN);
+			this.GroupVideoClipLength.Controls.Add(this.GroupVideoClipLength3MIN);
+			this.GroupVideoClipLength.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoClipLength.Location = new System.Drawing.Point(452, 259);
+			this.GroupVideoClipLength.Name = "GroupVideoClipLength";
+			this.GroupVideoClipLength.Size = new System.Drawing.Size(306, 51);
+			this.GroupVideoClipLength.TabIndex = 40;
+			this.GroupVideoClipLength.TabStop = false;
+			this.GroupVideoClipLength.Text = "Video Clip Length";
 			// 
-			// GroupVideoChipLength15MIN
+			// GroupVideoClipLength15MIN
 			// 
-			this.GroupVideoChipLength15MIN.AutoSize = true;
-			this.GroupVideoChipLength15MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVideoChipLength15MIN.Location = new System.Drawing.Point(222, 23);
-			this.GroupVideoChipLength15MIN.Name = "GroupVideoChipLength15MIN";
-			this.GroupVideoChipLength15MIN.Size = new System.Drawing.Size(46, 19);
-			this.GroupVideoChipLength15MIN.TabIndex = 3;
-			this.GroupVideoChipLength15MIN.TabStop = true;
-			this.GroupVideoChipLength15MIN.Text = "Max";
-			this.GroupVideoChipLength15MIN.UseVisualStyleBackColor = true;
+			this.GroupVideoClipLength15MIN.AutoSize = true;
+			this.GroupVideoClipLength15MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoClipLength15MIN.Location = new System.Drawing.Point(222, 23);
+			this.GroupVideoClipLength15MIN.Name = "GroupVideoClipLength15MIN";
+			this.GroupVideoClipLength15MIN.Size = new System.Drawing.Size(46, 19);
+			this.GroupVideoClipLength15MIN.TabIndex = 3;
+			this.GroupVideoClipLength15MIN.TabStop = true;
+			this.GroupVideoClipLength15MIN.Text = "Max";
+			this.GroupVideoClipLength15MIN.UseVisualStyleBackColor = true;
 			// 
-			// GroupVideoChipLength10MIN
+			// GroupVideoClipLength10MIN
 			// 
-			this.GroupVideoChipLength10MIN.AutoSize = true;
-			this.GroupVideoChipLength10MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVideoChipLength10MIN.Location = new System.Drawing.Point(157, 23);
-			this.GroupVideoChipLength10MIN.Name = "GroupVideoChipLength10MIN";
-			this.GroupVideoChipLength10MIN.Size = new System.Drawing.Size(71, 19);
-			this.GroupVideoChipLength10MIN.TabIndex = 2;
-			this.GroupVideoChipLength10MIN.TabStop = true;
-			this.GroupVideoChipLength10MIN.Text = "10 Mins.";
-			this.GroupVideoChipLength10MIN.UseVisualStyleBackColor = true;
+			this.GroupVideoClipLength10MIN.AutoSize = true;
+			this.GroupVideoClipLength10MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoClipLength10MIN.Location = new System.Drawing.Point(157, 23);
+			this.GroupVideoClipLength10MIN.Name = "GroupVideoClipLength10MIN";
+			this.GroupVideoClipLength10MIN.Size = new System.Drawing.Size(71, 19);
+			this.GroupVideoClipLength10MIN.TabIndex = 2;
+			this.GroupVideoClipLength10MIN.TabStop = true;
+			this.GroupVideoClipLength10MIN.Text = "10 Mins.";
+			this.GroupVideoClipLength10MIN.UseVisualStyleBackColor = true;
 			// 
-			// GroupVideoChipLength5MIN
+			// GroupVideoClipLength5MIN
 			// 
-			this.GroupVideoChipLength5MIN.AutoSize = true;
-			this.GroupVideoChipLength5MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVideoChipLength5MIN.Location = new System.Drawing.Point(82, 23);
-			this.GroupVideoChipLength5MIN.Name = "GroupVideoChipLength5MIN";
-			this.GroupVideoChipLength5MIN.Size = new System.Drawing.Size(64, 19);
-			this.GroupVideoChipLength5MIN.TabIndex = 1;
-			this.GroupVideoChipLength5MIN.TabStop = true;
-			this.GroupVideoChipLength5MIN.Text = "5 Mins.";
-			this.GroupVideoChipLength5MIN.UseVisualStyleBackColor = true;
+			this.GroupVideoClipLength5MIN.AutoSize = true;
+			this.GroupVideoClipLength5MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoClipLength5MIN.Location = new System.Drawing.Point(82, 23);
+			this.GroupVideoClipLength5MIN.Name = "GroupVideoClipLength5MIN";
+			this.GroupVideoClipLength5MIN.Size = new System.Drawing.Size(64, 19);
+			this.GroupVideoClipLength5MIN.TabIndex = 1;
+			this.GroupVideoClipLength5MIN.TabStop = true;
+			this.GroupVideoClipLength5MIN.Text = "5 Mins.";
+			this.GroupVideoClipLength5MIN.UseVisualStyleBackColor = true;
 			// 
-			// GroupVideoChipLength3MIN
+			// GroupVideoClipLength3MIN
 			// 
-			this.GroupVideoChipLength3MIN.AutoSize = true;
-			this.GroupVideoChipLength3MIN.Checked = true;
-			this.GroupVideoChipLength3MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVideoChipLength3MIN.Location = new System.Drawing.Point(6, 23);
-			this.GroupVideoChipLength3MIN.Name = "GroupVideoChipLength3MIN";
-			this.GroupVideoChipLength3MIN.Size = new System.Drawing.Size(65, 19);
-			this.GroupVideoChipLength3MIN.TabIndex = 0;
-			this.GroupVideoChipLength3MIN.TabStop = true;
-			this.GroupVideoChipLength3MIN.Text = "3 Mins.";
-			this.GroupVideoChipLength3MIN.UseVisualStyleBackColor = true;
+			this.GroupVideoClipLength3MIN.AutoSize = true;
+			this.GroupVideoClipLength3MIN.Checked = true;
+			this.GroupVideoClipLength3MIN.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoClipLength3MIN.Location = new System.Drawing.Point(6, 23);
+			this.GroupVideoClipLength3MIN.Name = "GroupVideoClipLength3MIN";
+			this.GroupVideoClipLength3MIN.Size = new System.Drawing.Size(65, 19);
+			this.GroupVideoClipLength3MIN.TabIndex = 0;
+			this.GroupVideoClipLength3MIN.TabStop = true;
+			this.GroupVideoClipLength3MIN.Text = "3 Mins.";
+			this.GroupVideoClipLength3MIN.UseVisualStyleBackColor = true;
 			// 
 			// GroupRecordingIndicator
 			// 
@@ -1665,7 +1664,7 @@ namespace LANMEREN
 			this.Controls.Add(this.GroupVidoeDataRate);
 			this.Controls.Add(this.GroupMovieSize);
 			this.Controls.Add(this.GroupRecordingIndicator);
-			this.Controls.Add(this.GroupVideoChipLength);
+			this.Controls.Add(this.GroupVideoClipLength);
 			this.Controls.Add(this.GroupLoopRecord);
 			this.Controls.Add(this.GroupAudio);
 			this.Controls.Add(this.GroupAutoPowerOff);
@@ -1692,8 +1691,8 @@ namespace LANMEREN
 			this.GroupAudio.PerformLayout();
 			this.GroupLoopRecord.ResumeLayout(false);
 			this.GroupLoopRecord.PerformLayout();
-			this.GroupVideoChipLength.ResumeLayout(false);
-			this.GroupVideoChipLength.PerformLayout();
+			this.GroupVideoClipLength.ResumeLayout(false);
+			this.GroupVideoClipLength.PerformLayout();
 			this.GroupRecordingIndicator.ResumeLayout(false);
 			this.GroupRecordingIndicator.PerformLayout();
 			this.GroupMovieSize.ResumeLayout(false);

@@ -122,7 +122,7 @@ namespace LANMEREN.Tests
 				Assert.Equal(Defaults, SavedSettings(form));
 
 				Choose(form, "GroupColorControlSepia", "GroupWBFluorescent", "GroupStaturationLow", "GroupEV_1",
-					"GroupSelfTime1M", "GroupVideoChipLength15MIN", "GroupTVIconOff");
+					"GroupSelfTime1M", "GroupVideoClipLength15MIN", "GroupTVIconOff");
 				string[] expected = (string[])Defaults.Clone();
 				expected[4] = "videocliplength=15min";
 				expected[11] = "ev=-1";
