@@ -128,9 +128,9 @@ namespace LANMEREN
                 sw.WriteLine(s);
 
                 // Only two rates exist; the 7M button is checked by default.
-                if (GroupVidoeDataRate10M.Checked)
+                if (GroupVideoDataRate10M.Checked)
                     s = "videodatarate=10m";
-                else if (GroupVidoeDataRate7M.Checked)
+                else if (GroupVideoDataRate7M.Checked)
                     s = "videodatarate=7m";
                 sw.WriteLine(s);
 
@@ -353,11 +353,11 @@ namespace LANMEREN
 
 		private System.Windows.Forms.RadioButton GroupMovieSize720P;
 
-		private System.Windows.Forms.GroupBox GroupVidoeDataRate;
+		private System.Windows.Forms.GroupBox GroupVideoDataRate;
 
-		private System.Windows.Forms.RadioButton GroupVidoeDataRate7M;
+		private System.Windows.Forms.RadioButton GroupVideoDataRate7M;
 
-		private System.Windows.Forms.RadioButton GroupVidoeDataRate10M;
+		private System.Windows.Forms.RadioButton GroupVideoDataRate10M;
 
 		private System.Windows.Forms.GroupBox GroupSensorRotate;
 
@@ -512,9 +512,9 @@ namespace LANMEREN
 			this.GroupMovieSizeVGA = new System.Windows.Forms.RadioButton();
 			this.GroupMovieSize480P = new System.Windows.Forms.RadioButton();
 			this.GroupMovieSize720P = new System.Windows.Forms.RadioButton();
-			this.GroupVidoeDataRate = new System.Windows.Forms.GroupBox();
-			this.GroupVidoeDataRate7M = new System.Windows.Forms.RadioButton();
-			this.GroupVidoeDataRate10M = new System.Windows.Forms.RadioButton();
+			this.GroupVideoDataRate = new System.Windows.Forms.GroupBox();
+			this.GroupVideoDataRate7M = new System.Windows.Forms.RadioButton();
+			this.GroupVideoDataRate10M = new System.Windows.Forms.RadioButton();
 			this.GroupSensorRotate = new System.Windows.Forms.GroupBox();
 			this.GroupSensorRotateOn = new System.Windows.Forms.RadioButton();
 			this.GroupSensorRotateOff = new System.Windows.Forms.RadioButton();
@@ -570,7 +570,7 @@ namespace LANMEREN
 			this.GroupVideoClipLength.SuspendLayout();
 			this.GroupRecordingIndicator.SuspendLayout();
 			this.GroupMovieSize.SuspendLayout();
-			this.GroupVidoeDataRate.SuspendLayout();
+			this.GroupVideoDataRate.SuspendLayout();
 			this.GroupSensorRotate.SuspendLayout();
 			this.GroupEV.SuspendLayout();
 			this.GroupPhotoSize.SuspendLayout();
@@ -1046,41 +1046,41 @@ namespace LANMEREN
 			this.GroupMovieSize720P.Text = "1280x720 30fps";
 			this.GroupMovieSize720P.UseVisualStyleBackColor = true;
 			// 
-			// GroupVidoeDataRate
+			// GroupVideoDataRate
 			// 
-			this.GroupVidoeDataRate.Controls.Add(this.GroupVidoeDataRate7M);
-			this.GroupVidoeDataRate.Controls.Add(this.GroupVidoeDataRate10M);
-			this.GroupVidoeDataRate.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVidoeDataRate.Location = new System.Drawing.Point(39, 385);
-			this.GroupVidoeDataRate.Name = "GroupVidoeDataRate";
-			this.GroupVidoeDataRate.Size = new System.Drawing.Size(165, 53);
-			this.GroupVidoeDataRate.TabIndex = 42;
-			this.GroupVidoeDataRate.TabStop = false;
-			this.GroupVidoeDataRate.Text = "Video Bitrate";
+			this.GroupVideoDataRate.Controls.Add(this.GroupVideoDataRate7M);
+			this.GroupVideoDataRate.Controls.Add(this.GroupVideoDataRate10M);
+			this.GroupVideoDataRate.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoDataRate.Location = new System.Drawing.Point(39, 385);
+			this.GroupVideoDataRate.Name = "GroupVideoDataRate";
+			this.GroupVideoDataRate.Size = new System.Drawing.Size(165, 53);
+			this.GroupVideoDataRate.TabIndex = 42;
+			this.GroupVideoDataRate.TabStop = false;
+			this.GroupVideoDataRate.Text = "Video Bitrate";
 			// 
-			// GroupVidoeDataRate7M
+			// GroupVideoDataRate7M
 			// 
-			this.GroupVidoeDataRate7M.AutoSize = true;
-			this.GroupVidoeDataRate7M.Checked = true;
-			this.GroupVidoeDataRate7M.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVidoeDataRate7M.Location = new System.Drawing.Point(89, 24);
-			this.GroupVidoeDataRate7M.Name = "GroupVidoeDataRate7M";
-			this.GroupVidoeDataRate7M.Size = new System.Drawing.Size(63, 19);
-			this.GroupVidoeDataRate7M.TabIndex = 1;
-			this.GroupVidoeDataRate7M.TabStop = true;
-			this.GroupVidoeDataRate7M.Text = "7Mbps";
-			this.GroupVidoeDataRate7M.UseVisualStyleBackColor = true;
+			this.GroupVideoDataRate7M.AutoSize = true;
+			this.GroupVideoDataRate7M.Checked = true;
+			this.GroupVideoDataRate7M.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoDataRate7M.Location = new System.Drawing.Point(89, 24);
+			this.GroupVideoDataRate7M.Name = "GroupVideoDataRate7M";
+			this.GroupVideoDataRate7M.Size = new System.Drawing.Size(63, 19);
+			this.GroupVideoDataRate7M.TabIndex = 1;
+			this.GroupVideoDataRate7M.TabStop = true;
+			this.GroupVideoDataRate7M.Text = "7Mbps";
+			this.GroupVideoDataRate7M.UseVisualStyleBackColor = true;
 			// 
-			// GroupVidoeDataRate10M
+			// GroupVideoDataRate10M
 			// 
-			this.GroupVidoeDataRate10M.AutoSize = true;
-			this.GroupVidoeDataRate10M.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GroupVidoeDataRate10M.Location = new System.Drawing.Point(6, 24);
-			this.GroupVidoeDataRate10M.Name = "GroupVidoeDataRate10M";
-			this.GroupVidoeDataRate10M.Size = new System.Drawing.Size(69, 19);
-			this.GroupVidoeDataRate10M.TabIndex = 0;
-			this.GroupVidoeDataRate10M.Text = "10Mbps";
-			this.GroupVidoeDataRate10M.UseVisualStyleBackColor = true;
+			this.GroupVideoDataRate10M.AutoSize = true;
+			this.GroupVideoDataRate10M.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.GroupVideoDataRate10M.Location = new System.Drawing.Point(6, 24);
+			this.GroupVideoDataRate10M.Name = "GroupVideoDataRate10M";
+			this.GroupVideoDataRate10M.Size = new System.Drawing.Size(69, 19);
+			this.GroupVideoDataRate10M.TabIndex = 0;
+			this.GroupVideoDataRate10M.Text = "10Mbps";
+			this.GroupVideoDataRate10M.UseVisualStyleBackColor = true;
 			// 
 			// GroupSensorRotate
 			// 
@@ -1661,7 +1661,7 @@ namespace LANMEREN
 			this.Controls.Add(this.GroupPhotoSize);
 			this.Controls.Add(this.GroupEV);
 			this.Controls.Add(this.GroupSensorRotate);
-			this.Controls.Add(this.GroupVidoeDataRate);
+			this.Controls.Add(this.GroupVideoDataRate);
 			this.Controls.Add(this.GroupMovieSize);
 			this.Controls.Add(this.GroupRecordingIndicator);
 			this.Controls.Add(this.GroupVideoClipLength);
@@ -1697,8 +1697,8 @@ namespace LANMEREN
 			this.GroupRecordingIndicator.PerformLayout();
 			this.GroupMovieSize.ResumeLayout(false);
 			this.GroupMovieSize.PerformLayout();
-			this.GroupVidoeDataRate.ResumeLayout(false);
-			this.GroupVidoeDataRate.PerformLayout();
+			this.GroupVideoDataRate.ResumeLayout(false);
+			this.GroupVideoDataRate.PerformLayout();
 			this.GroupSensorRotate.ResumeLayout(false);
 			this.GroupSensorRotate.PerformLayout();
 			this.GroupEV.ResumeLayout(false);

@@ -63,7 +63,7 @@ namespace LANMEREN.Tests
 			{
 				form.Show();
 				Choose(form, "GroupAutoPowerOff30S", "GroupAudioHigh", "GroupLoopRecordOn", "GroupMovieSizeVGA",
-					"GroupVidoeDataRate10M", "GroupTVModeNTSC", "GroupHz60HZ", "GroupPhotoSize3M", "GroupContinueShot2");
+					"GroupVideoDataRate10M", "GroupTVModeNTSC", "GroupHz60HZ", "GroupPhotoSize3M", "GroupContinueShot2");
 				Directory.SetCurrentDirectory(folder);
 				try
 				{
